@@ -1,0 +1,9 @@
+namespace AlleZa
+{
+    /// <summary>
+    /// Declares no fields or methods, so an instance carries no state.
+    /// </summary>
+    class Mabro
+    {
+    }
+}
