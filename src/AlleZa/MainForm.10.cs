@@ -284,6 +284,14 @@ private void EnableSLVersionsButtons( bool ok) {
 	HMenuVersionsdaten.Enabled  = ok;
 } // ok.EnableSLVersionsButtons
 		/// <summary>
+		/// EnableHMenu -Bearbeiten, Farben und Ansicht nur bei sichtbarer Leinwand
+		/// </summary>
+private void EnableHMenu( bool ok) {
+	HMenuBearbeiten.Enabled	= !ok;
+	HMenuFarben.Enabled		= !ok;
+	HMenuAnsicht.Enabled	= !ok;
+} // ok.EnableHMenu
+		/// <summary>
 		/// SLScaleKleiner_Click
 		/// </summary>
 private void SLScaleKleiner_Click(object sender, System.EventArgs e) {
@@ -295,6 +303,12 @@ private void SLScaleKleiner_Click(object sender, System.EventArgs e) {
 private void SLScaleGroesser_Click(object sender, System.EventArgs e) {
 	MabrolieSkalieren(1,AktSkalierungsFaktor);
 } // ok.SLScaleGroesser_Click
+private void HMenuBearbeitenKleiner_Click(object sender, System.EventArgs e) {
+	SLScaleKleiner_Click( sender, e);
+} // ok.HMenuBearbeitenKleiner_Click
+private void HMenuBearbeitenGroesser_Click(object sender, System.EventArgs e) {
+	SLScaleGroesser_Click( sender, e);
+} // ok.HMenuBearbeitenGroesser_Click
 		/// <summary>
 		/// MabrolieSkalieren -Vergößerung bzw. Verkleinerung um Faktor %.
 		/// </summary>
@@ -336,6 +350,18 @@ private void SLOrtRauf_Click(object sender, System.EventArgs e) {
 private void SLOrtRunter_Click(object sender, System.EventArgs e) {
 	MabrolieVerschieben(3,AktVerschiebungsFaktor);
 } // ok.SLOrtRunter_Click
+private void HMenuBearbeitenLinks_Click(object sender, System.EventArgs e) {
+	SLOrtLinks_Click( sender, e);
+} // ok.HMenuBearbeitenLinks_Click
+private void HMenuBearbeitenRechts_Click(object sender, System.EventArgs e) {
+	SLOrtRechts_Click( sender, e);
+} // ok.HMenuBearbeitenRechts_Click
+private void HMenuBearbeitenRauf_Click(object sender, System.EventArgs e) {
+	SLOrtRauf_Click( sender, e);
+} // ok.HMenuBearbeitenRauf_Click
+private void HMenuBearbeitenRunter_Click(object sender, System.EventArgs e) {
+	SLOrtRunter_Click( sender, e);
+} // ok.HMenuBearbeitenRunter_Click
 		/// <summary>
 		/// MabrolieVerschieben
 		/// </summary>
@@ -382,6 +408,41 @@ private void SLSpeichern_Click(object sender, System.EventArgs e) {
 	if( bdxForm)		SpeichernUnter( 15, FfBmp);
 } // ok.SLSpeichern_Click
 		/// <summary>
+		/// Menü Datei
+		/// </summary>
+private void HMenuDateiSpeichern_Click(object sender, System.EventArgs e) {
+	SLSpeichern_Click( sender, e);
+} // ok.HMenuDateiSpeichern_Click
+private void HMenuDateiLaden_Click(object sender, System.EventArgs e) {
+	if( chkBKarteiSpeichernNachfrage.Checked && MbSAenderungSpeichern() == DialogResult.Cancel) return;
+	if( KoordinatenLaden())	FormelBerechne();
+} // ok.HMenuDateiLaden_Click
+private void HMenuDateiFarbenLadenFarben1_Click(object sender, System.EventArgs e) {
+	FarbenLaden( 1);
+}
+private void HMenuDateiFarbenLadenFarben2_Click(object sender, System.EventArgs e) {
+	FarbenLaden( 2);
+}
+private void HMenuDateiFarbenLadenFarben3_Click(object sender, System.EventArgs e) {
+	FarbenLaden( 3);
+}
+private void HMenuDateiFarbenSpeichernFarben1_Click(object sender, System.EventArgs e) {
+	SpeichernUnter( 4, 1);
+}
+private void HMenuDateiFarbenSpeichernFarben2_Click(object sender, System.EventArgs e) {
+	SpeichernUnter( 4, 2);
+}
+private void HMenuDateiFarbenSpeichernFarben3_Click(object sender, System.EventArgs e) {
+	SpeichernUnter( 4, 3);
+}
+private void HMenuVersionsdatenSpeichern_Click(object sender, System.EventArgs e)
+			{	VersionsdatenSpeichern();	} // HMenuVersionsdatenSpeichern_Click
+private void HMenuVersionsdatenLaden_Click(object sender, System.EventArgs e)
+			{	VersionsdatenLaden();	} // HMenuVersionsdatenLaden_Click
+private void HMenuDateiBeenden_Click(object sender, System.EventArgs e) {
+	Close();
+} // ok.HMenuDateiBeenden_Click
+		/// <summary>
 		/// SLUebergabe_Click
 		/// </summary>
 private void SLUebergabe_Click(object sender, System.EventArgs e) {
@@ -412,6 +473,10 @@ private	void SLFarbStufenClick() {
 		FarbfeldWechseln( 0);
 		NeuZeichnen( FfBmp, false, true );
 	}	}	// ok.SLFarbStufenClick
+private void HMenuFarbenFarbstufen_Click(object sender, System.EventArgs e) {
+	SLFarbStufen.Checked = true;
+	SLFarbStufenClick();
+}
 
 		/// <summary>
 		/// SLFarben1_Click
@@ -428,6 +493,10 @@ private	void SLFarben1Click() {
 		FarbfeldWechseln( 1);
 		NeuZeichnen( FfBmp, false, true );
 	}	}	// ok.SLFarben1Click
+private void HMenuFarbenFarben1_Click(object sender, System.EventArgs e) {
+	SLFarben1.Checked = true;
+	SLFarben1Click();
+}
 
 		/// <summary>
 		/// SLFarben2_Click
@@ -444,6 +513,10 @@ private void SLFarben2Click() {
 		FarbfeldWechseln( 2);
 		NeuZeichnen( FfBmp, false, true );
 	}	}	// ok.SLFarben2Click
+private void HMenuFarbenFarben2_Click(object sender, System.EventArgs e) {
+	SLFarben2.Checked = true;
+	SLFarben2Click();
+}
 
 		/// <summary>
 		/// SLFarben3_Click
@@ -460,6 +533,10 @@ private void SLFarben3Click() {
 		FarbfeldWechseln( 3);
 		NeuZeichnen( FfBmp, false, true );
 	}	}	// ok.SLFarben3Click
+private void HMenuFarbenFarben3_Click(object sender, System.EventArgs e) {
+	SLFarben3.Checked = true;
+	SLFarben3Click();
+}
 
 		/// <summary>
 		/// FarbfeldWechseln -Farbfeld 1 bis 4 (0 bis 3) auswählen.

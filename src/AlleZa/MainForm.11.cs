@@ -88,6 +88,12 @@ namespace AlleZa
 	private void btnFormelBerechne_Click(object sender, System.EventArgs e) {
 	FormelBerechne();
 	} // --- btnFormelBerechne_Click ---
+	private void HMenuBerechnenNeu_Click(object sender, System.EventArgs e) {
+	FormelBerechne();
+	} // --- HMenuBerechnenNeu_Click ---
+	private void HMenuBerechnenRechneMerke_Click(object sender, System.EventArgs e) {
+	SLBerechnen_Click(sender, e);
+	} // --- HMenuBerechnenRechneMerke_Click ---
 	private void FormelBerechne() {
 	chkBKarteiFormatMultiFormatAktiv.Checked = false;
 	NeueFormelStart();
@@ -101,6 +107,9 @@ namespace AlleZa
 		FormelBildSichern();
 		okFarbstufenBitmap = true;
 	} // --- btnFormelBildSichern_Click ---
+	private void HMenuBerechnenSichern_Click(object sender, System.EventArgs e) {
+	btnFormelBildSichern_Click(sender, e);
+	} // --- HMenuBerechnenSichern_Click ---
 	private void FormelBildSichern() {
 	// FfBmp 0 is the mask; if the mask is current, the second pass draws bitmap 1 instead of the
 	// mask again.
@@ -134,6 +143,9 @@ namespace AlleZa
 	private void btnFormelStartfaktor_Click(object sender, System.EventArgs e) {
 	btnFormelStartfaktorClick();
 	} // --- btnFormelStartfaktor_Click ---
+	private void HMenuBerechnenStartfaktor_Click(object sender, System.EventArgs e) {
+	btnFormelStartfaktorClick();
+	} // --- HMenuBerechnenStartfaktor_Click ---
 	private void btnFormelStartfaktorClick() {
 	chkBKarteiFormatMultiFormatAktiv.Checked = false;
 	// Only the zoom factor is reset; the center stays as is.
@@ -150,6 +162,9 @@ namespace AlleZa
 	private void btnFormelStartzentrum_Click(object sender, System.EventArgs e) {
 	btnFormelStartzentrumClick();
 	} // --- btnFormelStartzentrum_Click ---
+	private void HMenuBerechnenStartzentrum_Click(object sender, System.EventArgs e) {
+	btnFormelStartzentrumClick();
+	} // --- HMenuBerechnenStartzentrum_Click ---
 	private void btnFormelStartzentrumClick() {
 	chkBKarteiFormatMultiFormatAktiv.Checked = false;
 	// Only the center is reset; the zoom factor stays as is.
@@ -165,6 +180,9 @@ namespace AlleZa
 	private void btnFormelStartUrsprung_Click(object sender, System.EventArgs e) {
 	btnFormelStartUrsprungClick();
 	} // --- btnFormelStartUrsprung_Click ---
+	private void HMenuBerechnenUrsprung_Click(object sender, System.EventArgs e) {
+	btnFormelStartUrsprungClick();
+	} // --- HMenuBerechnenUrsprung_Click ---
 	private void btnFormelStartUrsprungClick() {
 	chkBKarteiFormatMultiFormatAktiv.Checked = false;
 	MWert.AktFaktor = MWert.UrFaktor;
@@ -840,6 +858,19 @@ namespace AlleZa
 	txtBFormeltext.Text = MWert.PixelShaderText2;
 	FormelBearbeitenStatus(false);
 	} // --- FormelBearbeitungAbbrechen ---
+
+
+	/// <summary>
+	/// Button Formel Übernehmen: der bearbeitete Text wird zur Formel, aus der der Shader entsteht.
+	/// </summary>
+	private void btnFormelUebernehmen_Click(object sender, System.EventArgs e) {
+	MWert.PixelShaderFormel[MWert.FormelNr] = txtBFormeltext.Text;
+	NeueFormel(false);
+	FormelBearbeitenStatus(false);
+	if (bdxForm) {// D3D
+		NeuZeichnen(FfBmp, false, true);
+	}
+	} // --- btnFormelUebernehmen_Click ---
 
 
 

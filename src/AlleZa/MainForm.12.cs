@@ -104,6 +104,31 @@ namespace AlleZa
             picBFractal.Invalidate();
         }
         /// <summary>
+        /// Draws the 4096 colours of edge or core of table FTab into bmpTexturX: 12-px cells,
+        /// ciFV cells a row; a cell in the selection keeps a black frame.
+        /// </summary>
+        private void BitmapFarbenX(int FTab, int RK)
+        {
+            int von = RKTextur[FTab].GetAuswahlVon(RK);
+            int laenge = RKTextur[FTab].GetAuswahlLaenge(RK);
+            Graphics g = Graphics.FromImage(bmpTexturX);
+            for (int i = 0; i < cFarbenMax; i++)
+            {
+                int x = i % ciFV * 12;
+                int y = i / ciFV * 12;
+                SolidBrush b = new SolidBrush(RKTextur[FTab].GetPixel(RK, i % ciFF, i / ciFF));
+                if (FarbeInAuswahl(i, von, laenge))
+                {
+                    g.FillRectangle(Brushes.Black, x, y, 12, 12);
+                    g.FillRectangle(b, x + 2, y + 2, 8, 8);
+                }
+                else
+                    g.FillRectangle(b, x, y, 12, 12);
+                b.Dispose();
+            }
+            g.Dispose();
+        }
+        /// <summary>
         /// Switches the edited table. Table numbers wrap around: stepping below 1 gives 3 and
         /// stepping above 3 gives 1.
         /// </summary>

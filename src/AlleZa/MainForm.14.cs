@@ -546,6 +546,26 @@ namespace AlleZa
 			NeueFormelStart();
 		}
 
+		private void HMenuAnsichtFenster_Click(object sender, System.EventArgs e)
+		{
+			btnKarteiFormatFensterUebernehmen_Click(sender, e);
+		}
+
+		private void HMenuAnsichtPosition_Click(object sender, System.EventArgs e)
+		{
+			btnKarteiFormatPosition_Click(sender, e);
+		}
+
+		private void HMenuAnsichtVollbild_Click(object sender, System.EventArgs e)
+		{
+			chkBKarteiFormatVollbildmodus.Checked = !chkBKarteiFormatVollbildmodus.Checked;
+		}
+
+		private void HMenuAnsichtStandard_Click(object sender, System.EventArgs e)
+		{
+			btnKarteiFormat800x800_Click(sender, e);
+		}
+
 		public void LeinwandgroesseZeigen()
 		{
 			nUDKarteiFormatBreite.Value = dxForm.Width;

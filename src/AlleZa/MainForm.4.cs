@@ -10,7 +10,6 @@ using Microsoft.DirectX.Direct3D;
 namespace AlleZa
 {
     #region Klasse MainForm
-    [Serializable]
     public partial class MainForm : System.Windows.Forms.Form
     {
 

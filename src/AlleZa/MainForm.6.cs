@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MabroGeneral;
-using MabroHelpfulStatic;
 
 namespace AlleZa
 {	public partial class MainForm: System.Windows.Forms.Form

@@ -40,6 +40,11 @@ namespace AlleZa
 
 		}
 
+		private void HauptFormText ()
+		{
+			Text = strProgName + " V " + strVersionsNr + "    " + MbSDateiname;
+		}
+
 		public void DifferenzFensterClient ()
 		{ // Differenz Fenstergröße zu Clientfläche nach Laden des bdxForm  28.03.2016
 			if (dxForm != null)

@@ -7,7 +7,6 @@ using Microsoft.DirectX.Direct3D;
 
 namespace AlleZa
 {
-	[Serializable]
 	public partial class MainForm : Form
 	{
         /// <summary>

@@ -454,7 +454,7 @@ namespace AlleZa {
         /// Public int with no range check of its own. A value above FfBmpMax lies outside the range
         /// the constants above describe.
         /// </summary>
-        public int FsBmp;
+        public int FfBmp;
         /// <summary>
         /// Upper limit of 10, fixed at compile time.
         /// </summary>

@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace AlleZa
+{
+	static class Program
+	{
+		/// <summary>
+		/// Der Haupteinstiegspunkt für die Anwendung.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.Run(new MainForm());
+		}
+	}
+}
