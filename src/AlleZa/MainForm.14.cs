@@ -800,11 +800,11 @@ namespace AlleZa
 			{
 				x = n1 % ciFV;
 				y = n1 / ciFV;
-				if (chkBFarbvorratZufall.Checked)
+				if (chkBFarbvorratFarbquellenZufaellig.Checked)
 					n = rnd.Next(16);
 				else
 					n = n1 % 16;
-				if (chkBFarbvorratInvers.Checked)
+				if (chkBFarbvorratFarbquellenInvers.Checked)
 					n = 15 - n;
 				bmpFarbvorrat.SetPixel(x, y, Iconfarben[n]);
 			}

@@ -86,12 +86,12 @@ namespace AlleZa
 
                 // Random picks any of the 16 dialog colours; otherwise they repeat every 16
                 // indices, so index 35 takes colour 3.
-                if (chkBFarbvorratZufall.Checked) { g = rnd.Next(16); }
+                if (chkBFarbvorratFarbquellenZufaellig.Checked) { g = rnd.Next(16); }
                 else { g = f % 16; }
 
                 // Reversal mirrors the pick, colour 3 becoming 12, and applies to random picks as
                 // well.
-                if (chkBFarbvorratInvers.Checked) { g = 15 - g; }
+                if (chkBFarbvorratFarbquellenInvers.Checked) { g = 15 - g; }
 
                 bmpFarbvorrat.SetPixel(d, e, Color.FromArgb(DialogFarben[g]));
             }
@@ -125,10 +125,10 @@ namespace AlleZa
 
                 // The index wraps at the number of known colours, so long ranges repeat the sorted
                 // sequence.
-                if (chkBFarbvorratZufall.Checked) { g = rnd.Next(AknownColor.Length); }
+                if (chkBFarbvorratFarbquellenZufaellig.Checked) { g = rnd.Next(AknownColor.Length); }
                 else { g = f % AknownColor.Length; }
 
-                if (chkBFarbvorratInvers.Checked) { g = AknownColor.Length - 1 - g; }
+                if (chkBFarbvorratFarbquellenInvers.Checked) { g = AknownColor.Length - 1 - g; }
 
                 Color c = Color.FromKnownColor(((KnownColor[])AknownColor)[g]);
                 bmpFarbvorrat.SetPixel(d, e, c);
@@ -323,7 +323,7 @@ namespace AlleZa
                 // Pixel to palette index: 16 px cells, 16 per row, plus the page offset. Example:
                 // (40, 70) on page 2 gives 512 + 2 + 4*16 = 578.
                 int p = MWert.FarbvorratSeite * 256 + Pos.X / 16 + Pos.Y / 16 * 16;
-                nUDFarbvorratBereichVon.Value = p;
+                nUDFarbvorratAuswahlVon.Value = p;
             }
         }
 
@@ -358,9 +358,9 @@ namespace AlleZa
                 int p = MWert.FarbvorratSeite * 256 + Pos.X / 16 + Pos.Y / 16 * 16;
                 // Releasing before the current start moves the start; anywhere else sets the end.
                 if (p < MWert.FarbvorratVon)
-                { nUDFarbvorratBereichVon.Value = p; }
+                { nUDFarbvorratAuswahlVon.Value = p; }
                 else
-                { nUDFarbvorratBereichBis.Value = p; }
+                { nUDFarbvorratAuswahlBis.Value = p; }
 
                 BitmapFarbvorratXInit();
                 picBFarbvorrat.Invalidate();
@@ -370,16 +370,16 @@ namespace AlleZa
         private void btnFarbvorratAuswahlSeite_Click(object sender, EventArgs e)
         {
             // The page box counts from 1: page 3 selects 512 to 767.
-            nUDFarbvorratBereichVon.Value = (int)(nUDFarbvorratSeite.Value - 1) * 256;
-            nUDFarbvorratBereichBis.Value = nUDFarbvorratBereichVon.Value + 255;
+            nUDFarbvorratAuswahlVon.Value = (int)(nUDFarbvorratSeite.Value - 1) * 256;
+            nUDFarbvorratAuswahlBis.Value = nUDFarbvorratAuswahlVon.Value + 255;
             BitmapFarbvorratXInit();
             picBFarbvorrat.Invalidate();
         }
 
         private void btnFarbvorratAuswahlAlles_Click(object sender, EventArgs e)
         {
-            nUDFarbvorratBereichBis.Value = 4095;
-            nUDFarbvorratBereichVon.Value = 0;
+            nUDFarbvorratAuswahlBis.Value = 4095;
+            nUDFarbvorratAuswahlVon.Value = 0;
             BitmapFarbvorratXInit();
             picBFarbvorrat.Invalidate();
         }

@@ -605,7 +605,7 @@ namespace AlleZa
             this.btnFarbvorratFarbquellenDialog.Text = "Dlg.";
             this.toolTipM.SetToolTip((Control)this.btnFarbvorratFarbquellenDialog, "16 Farben aus dem Farbdialog\r\nin die Auswahl einfügen.");
             this.btnFarbvorratFarbquellenDialog.UseVisualStyleBackColor = true;
-            this.btnFarbvorratFarbquellenDialog.Click += new EventHandler(this.btnFarbvorratFarbquellenFarbdialog_Click);
+            this.btnFarbvorratFarbquellenDialog.Click += new EventHandler(this.btnFarbvorratFarbquellenDialog_Click);
 
             this.grbBFarbvorratAuswahl.Controls.Add((Control)this.btnFarbvorratAuswahlSeite);
             this.grbBFarbvorratAuswahl.Controls.Add((Control)this.btnFarbvorratAuswahlAlles);
