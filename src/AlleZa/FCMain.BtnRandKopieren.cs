@@ -99,11 +99,11 @@ namespace AlleZa
 				return;
 
 			// okInterrupt blocks the trackbar ValueChanged handlers, because they write back into
-			// these numeric boxes. Note that the early return below leaves the flag false.
+			// these numeric boxes. Every return below sets it true again.
 			okInterrupt = false;
 
 			if( RKTextur[FfBmp].RandAuswahlVon == ( int )nUDFarbeAuswahlRandVon.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			RKTextur[FfBmp].RandAuswahlVon = ( int )nUDFarbeAuswahlRandVon.Value;
 			// Keeps Von <= Bis in the texture. Raising the start past the end drags the end along
@@ -140,7 +140,7 @@ namespace AlleZa
 			okInterrupt = false;
 
 			if( RKTextur[FfBmp].RandAuswahlBis == ( int )nUDFarbeAuswahlRandBis.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			RKTextur[FfBmp].RandAuswahlBis = ( int )nUDFarbeAuswahlRandBis.Value;
 			// After the end changes the range is clamped by raising Bis back up to Von. This means
@@ -184,7 +184,7 @@ namespace AlleZa
 			// Nothing is written when the box already matches. This ends the loop between the box
 			// and the trackbar.
 			if( ( decimal )trBFarbeAuswahlRandVon.Value == nUDFarbeAuswahlRandVon.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			nUDFarbeAuswahlRandVon.Value = ( decimal )trBFarbeAuswahlRandVon.Value;	
 			nUDFarbeAuswahlRandBis.Value = ( decimal )trBFarbeAuswahlRandBis.Value;
@@ -218,10 +218,10 @@ namespace AlleZa
 				trBFarbeAuswahlRandVon.Value = trBFarbeAuswahlRandBis.Value;
 
 			if( FfBmpRK == IntX.Kern )
-				return;
+				{ okInterrupt = true; return; }
 
 			if( ( decimal )trBFarbeAuswahlRandBis.Value == nUDFarbeAuswahlRandBis.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			nUDFarbeAuswahlRandBis.Value = ( decimal )trBFarbeAuswahlRandBis.Value;	
 			nUDFarbeAuswahlRandVon.Value = ( decimal )trBFarbeAuswahlRandVon.Value;
@@ -276,9 +276,9 @@ namespace AlleZa
 			okInterrupt = false;
 
 			if( rdBKarteiFarbeRand.Checked )
-				return;
+				{ okInterrupt = true; return; }
 			if( RKTextur[FfBmp].KernAuswahlVon == ( int )nUDFarbeAuswahlKernVon.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			RKTextur[FfBmp].KernAuswahlVon = ( int )nUDFarbeAuswahlKernVon.Value;
 			if( RKTextur[FfBmp].KernAuswahlVon > RKTextur[FfBmp].KernAuswahlBis )
@@ -314,9 +314,9 @@ namespace AlleZa
 			okInterrupt = false;
 
 			if( rdBKarteiFarbeRand.Checked )
-				return;
+				{ okInterrupt = true; return; }
 			if( RKTextur[FfBmp].KernAuswahlBis == ( int )nUDFarbeAuswahlKernBis.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			RKTextur[FfBmp].KernAuswahlBis = ( int )nUDFarbeAuswahlKernBis.Value;
 			// Here, unlike the edge handler, a lowered end pulls the start down with it.
@@ -348,10 +348,10 @@ namespace AlleZa
 				trBFarbeAuswahlKernBis.Value = trBFarbeAuswahlKernVon.Value;
 
 			if( FfBmpRK == IntX.Rand )
-				return;
+				{ okInterrupt = true; return; }
 
 			if( ( decimal )trBFarbeAuswahlKernVon.Value == nUDFarbeAuswahlKernVon.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			nUDFarbeAuswahlKernVon.Value = ( decimal )trBFarbeAuswahlKernVon.Value;	
 			nUDFarbeAuswahlKernBis.Value = ( decimal )trBFarbeAuswahlKernBis.Value;
@@ -377,10 +377,10 @@ namespace AlleZa
 				trBFarbeAuswahlKernVon.Value = trBFarbeAuswahlKernBis.Value;
 
 			if( FfBmpRK == IntX.Rand )
-				return;
+				{ okInterrupt = true; return; }
 
 			if( ( decimal )trBFarbeAuswahlKernBis.Value == nUDFarbeAuswahlKernBis.Value )
-				return;
+				{ okInterrupt = true; return; }
 
 			nUDFarbeAuswahlKernBis.Value = ( decimal )trBFarbeAuswahlKernBis.Value;	
 			nUDFarbeAuswahlKernVon.Value = ( decimal )trBFarbeAuswahlKernVon.Value;
