@@ -82,7 +82,7 @@ DialogResult dr;
 		// ------------------------------------------ Bitmaps
 	if( ( Modus & 0x0001) != 0) {	// 1	Bild
 		if( chkBKarteiSpeichernDateienBildTIF.Checked) {
-			DName = MbSPfad + @"\" + DName2 + MbSBildSuffix + MbSBldTIFErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSBildSuffix + MbSBldTIFErw;
 			try{
 				// The existing file is deleted first because Bitmap.Save may fail on a file that
 				// is still in use. Any exception only clears rok, so the remaining formats are
@@ -93,7 +93,7 @@ DialogResult dr;
 			catch
 			{				rok = false;	}	}
 		if( chkBKarteiSpeichernDateienBildJPG.Checked) {
-			DName = MbSPfad + @"\" + DName2 + MbSBildSuffix + MbSBldJPGErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSBildSuffix + MbSBldJPGErw;
 			try{
 				if(  File.Exists( DName)) File.Delete( DName);
 				if( okMultiformat)	bmpMultiFormat.Save( DName, ImageFormat.Jpeg);
@@ -101,7 +101,7 @@ DialogResult dr;
 			catch
 			{				rok = false;	}	}
 		if( chkBKarteiSpeichernDateienBildPNG.Checked) {
-			DName = MbSPfad + @"\" + DName2 + MbSBildSuffix + MbSBldPNGErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSBildSuffix + MbSBldPNGErw;
 			try{
 				if( File.Exists( DName))	File.Delete( DName);
 				if( okMultiformat)	bmpMultiFormat.Save( DName, ImageFormat.Png);
@@ -112,21 +112,21 @@ DialogResult dr;
 		// ------------------------------------------ Farbstufen
 	if( ( Modus & 0x0002) != 0) {	// 2	Farbstufen
 		if( chkBKarteiSpeichernDateienFarbstufenTIF.Checked) {
-			DName = MbSPfad + @"\" + DName2 + MbSFarbstufenSuffix + MbSBldTIFErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSFarbstufenSuffix + MbSBldTIFErw;
 			try{
 				if( File.Exists( DName)) File.Delete( DName);
 				bmpFarbstufen.Save( DName, ImageFormat.Tiff);	}
 			catch
 			{				rok = false;	}	}
 		if( chkBKarteiSpeichernDateienFarbstufenJPG.Checked) {
-			DName = MbSPfad + @"\" + DName2 + MbSFarbstufenSuffix + MbSBldJPGErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSFarbstufenSuffix + MbSBldJPGErw;
 			try{
 				if( File.Exists( DName)) File.Delete( DName);
 				bmpFarbstufen.Save( DName, ImageFormat.Jpeg);	}
 			catch
 			{				rok = false;	}	}
 		if( chkBKarteiSpeichernDateienFarbstufenPNG.Checked) {
-			DName = MbSPfad + @"\" + DName2 + MbSFarbstufenSuffix + MbSBldPNGErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSFarbstufenSuffix + MbSBldPNGErw;
 			try{
 				if( File.Exists( DName))	File.Delete( DName);
 				bmpFarbstufen.Save( DName, ImageFormat.Png);	}
@@ -138,7 +138,7 @@ DialogResult dr;
 		if( chkBKarteiSpeichernDateienTextur.Checked) {
 			// The texture file name carries BitmapNr, which selects the RKTextur entry, so each
 			// colour field is written to its own file.
-			DName = MbSPfad + @"\" + DName2 + MbSTexturSuffix + BitmapNr.ToString() + MbSTexturErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSTexturSuffix + BitmapNr.ToString() + MbSTexturErw;
 			try{
 				if( File.Exists( DName))	File.Delete( DName);
 				RKTextur[BitmapNr].FarbBitmap.Save( DName, ImageFormat.Png);	}
@@ -147,7 +147,7 @@ DialogResult dr;
 		// ------------------------------------------ Daten
 	if( ( Modus & 0x0008) != 0) {	// 8	Daten
 		if( chkBKarteiSpeichernDateienDaten.Checked) {
-		DName = MbSPfad + @"\" + DName2 + MbSDatenSuffix + MbSDatenErw;
+		DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSDatenSuffix + MbSDatenErw;
 			try{
 				// UeText is filled here, inside the try, so a failure while building the text also
 				// counts as a save error.
@@ -161,9 +161,9 @@ DialogResult dr;
 		// ------------------------------------------ VersionsDaten
 	if( okVersionsdaten  ||  (Modus < 16)) {
 	bool	okB = true;
-		DName = MbSPfad + @"\" + DName2 + MbSVersionSuffix + "D" + MbSVersionErw;
+		DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSVersionSuffix + "D" + MbSVersionErw;
 		if( !okVersionsdaten) {
-			DName = MbSPfad + @"\" + DName2 + MbSVersionSuffix + "B" + MbSVersionErw;
+			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSVersionSuffix + "B" + MbSVersionErw;
 			if( !chkBKarteiSpeichernDateienVersion.Checked)	okB = false;	}
 		if( okB) {
 			try{
@@ -763,8 +763,8 @@ Point p = e.Location;
 			else								{
 				nUDFarbeAuswahlKernVon.Value = RKTextur[ FfBmp].GetFarbTabWerte( 1, 0);
 				nUDFarbeAuswahlKernBis.Value = RKTextur[ FfBmp].GetFarbTabWerte( 1, 1);
-				trBFarbeAuswahlRandVon.Value = RKTextur[ FfBmp].GetFarbTabWerte( 1, 0);
-				trBFarbeAuswahlRandBis.Value = RKTextur[ FfBmp].GetFarbTabWerte( 1, 1);	}
+				trBFarbeAuswahlKernVon.Value = RKTextur[ FfBmp].GetFarbTabWerte( 1, 0);
+				trBFarbeAuswahlKernBis.Value = RKTextur[ FfBmp].GetFarbTabWerte( 1, 1);	}
 			BitmapFarbenX( FfBmp, FfBmpRK);
 			picBFractal.Invalidate();
 			}	}

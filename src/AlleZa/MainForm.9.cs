@@ -452,6 +452,7 @@ namespace AlleZa
 					if (i >= 0)
 					{
 						MWert.MabroliFaktor = Convert.ToSingle(ss[13].Substring(i + 16));
+						MWert.AktFaktor = MWert.UrFaktor / MWert.MabroliFaktor;
 					}
 				}
 				if (l > 14)
@@ -662,7 +663,7 @@ namespace AlleZa
 			}
 			if (okPfad)
 			{
-				s = MbSPfad + "\\" + s;
+				s = MbSPfad + Path.DirectorySeparatorChar + s;
 			}
 			return s;
 		}
