@@ -1,0 +1,122 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AlleZa.Tests
+{
+    /// <summary>
+    /// Builds the main window as Program.Main does, with the two start dialogs switched off in the
+    /// stored settings (as after "Nicht mehr zeigen"); the stored settings are put back afterwards.
+    /// </summary>
+    public class Hilfe : IDisposable
+    {
+        const string Schluessel = @"Software\AlleZa";
+        static readonly string[] Namen = { "GPUInfOK", "GPUWarnungOK", "ToolTip", "Dateipfad", "Dateiname",
+            "BildFensterBreite", "BildFensterHoehe", "BildLocationX", "BildLocationY",
+            "WindowState", "LocationX", "LocationY", "FensterBreite", "FensterHoehe" };
+        readonly object[] alt = new object[Namen.Length];
+        public MainForm F;
+
+        public Hilfe()
+        {
+            using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(Schluessel))
+            {
+                for (int i = 0; i < Namen.Length; i++) alt[i] = rk.GetValue(Namen[i]);
+                rk.SetValue("GPUInfOK", 0);
+                rk.SetValue("GPUWarnungOK", 0);
+            }
+            F = Neu();
+        }
+
+        public MainForm Neu()
+        {
+            MainForm f = new MainForm();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) f.Dispose();
+            using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(Schluessel))
+                for (int i = 0; i < Namen.Length; i++)
+                    if (alt[i] == null) rk.DeleteValue(Namen[i], false); else rk.SetValue(Namen[i], alt[i]);
+        }
+
+        public static object Wert(object o, string name)
+        {
+            Type t = o.GetType();
+            FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (fi != null) return fi.GetValue(o);
+            return t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o, null);
+        }
+
+        public static void Setze(object o, string name, object wert)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(o, wert);
+        }
+
+        public static T Ctl<T>(MainForm f, string name) { return (T)Wert(f, name); }
+
+        public static object Rufe(object o, string name, params object[] args)
+        {
+            foreach (MethodInfo m in o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                if (m.Name == name && m.GetParameters().Length == args.Length)
+                    return m.Invoke(o, args);
+            throw new MissingMethodException(name);
+        }
+
+        /// <summary>A menu or toolbar item clicked as a user would.</summary>
+        public static void Klick(MainForm f, string name)
+        {
+            object o = Wert(f, name);
+            if (o is ToolStripItem) ((ToolStripItem)o).PerformClick(); else ((Button)o).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog (message box or file dialog) as a user would, from a timer
+        /// that runs inside the dialog's own message loop.
+        /// </summary>
+        public static void Antworte(Action<Form> antwort)
+        {
+            Timer t = new Timer();
+            t.Interval = 200;
+            t.Tick += delegate
+            {
+                Form d = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (d is MainForm || d is DXForm || !d.Visible) return;
+                t.Stop();
+                t.Dispose();
+                antwort(d);
+            };
+            t.Start();
+        }
+
+        /// <summary>Types a file name into an open file dialog and confirms it.</summary>
+        public static void DateiWaehlen(string pfad)
+        {
+            Antworte(d =>
+            {
+                foreach (Control c in Alle(d))
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox))
+                        c.Text = pfad;
+                ((Button)d.AcceptButton).PerformClick();
+            });
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Alle(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control kk in Alle(k)) yield return kk;
+            }
+        }
+    }
+}
