@@ -75,7 +75,14 @@ namespace AlleZa.Tests
         public static void Klick(MainForm f, string name)
         {
             object o = Wert(f, name);
-            if (o is ToolStripItem) ((ToolStripItem)o).PerformClick(); else ((Button)o).PerformClick();
+            if (o is ToolStripItem) ((ToolStripItem)o).PerformClick();
+            else
+            {
+                // a button on a tab page is reached by showing its page first
+                for (Control c = (Control)o; c != null; c = c.Parent)
+                    if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                ((Button)o).PerformClick();
+            }
             Application.DoEvents();
         }
 
