@@ -366,9 +366,7 @@ namespace AlleZa
                 for (int i = RKTextur[FfBmp].GetAuswahlVon(1); i <= RKTextur[FfBmp].GetAuswahlBis(1); i++)
                 {
                     xx = i % ciFF;
-                    // Core rows start 32 rows below the edge rows in the texture, so the core row
-                    // is offset by 32.
-                    yy = (int)(i / ciFF) + 32;
+                    yy = (int)(i / ciFF);
                     c = RKTextur[FfBmp].GetPixel(1, xx, yy);
                     r = cFarbwertMax - c.R;
                     g = cFarbwertMax - c.G;

@@ -93,7 +93,7 @@ namespace AlleZa
                 // well.
                 if (chkBFarbvorratFarbquellenInvers.Checked) { g = 15 - g; }
 
-                bmpFarbvorrat.SetPixel(d, e, Color.FromArgb(DialogFarben[g]));
+                bmpFarbvorrat.SetPixel(d, e, Color.FromArgb(255, Color.FromArgb(DialogFarben[g])));
             }
 
             // The page view is rebuilt from bmpFarbvorrat, so it must follow the fill.
@@ -408,8 +408,8 @@ namespace AlleZa
 
             // Farben rot-blau ändern
             TauscheRotBlauDialogfarben();
-            // After the swap above, DialogFarben holds BGR values as the dialog expects; the OK
-            // branch swaps the returned array back to RGB.
+            // After the swap above, DialogFarben holds BGR values as the dialog expects; the swap
+            // after the dialog turns them back to RGB, whether it was confirmed or cancelled.
             colorDialogMbS.CustomColors = DialogFarben;
 
             // Dialog starten
@@ -417,10 +417,10 @@ namespace AlleZa
             {
                 // Farben abspeichern
                 DialogFarben = colorDialogMbS.CustomColors;
-
-                // Farben rot-blau ändern
-                TauscheRotBlauDialogfarben();
             }
+
+            // Farben rot-blau ändern
+            TauscheRotBlauDialogfarben();
         }
 
         /// <summary>
