@@ -450,10 +450,9 @@ namespace AlleZa
 
 			// Copies the selected range of the chosen group into RKTextur[4], packed from index 0,
 			// as a clipboard buffer; indexes map to pixels as x = pos % ciFF, y = pos / ciFF.
-			// Pixels are always read through group 0, whatever group grpSource names.
 			for( int count = 0, posSource = SourceVon; count < SourceLen; count++ , posSource++ ) {
 				RKTextur[ffBmpDest].SetPixel( grpDest , count % ciFF , count / ciFF
-											  , RKTextur[FfBmp].GetPixel( grpDest , posSource % ciFF , posSource / ciFF ) );
+											  , RKTextur[FfBmp].GetPixel( grpSource , posSource % ciFF , posSource / ciFF ) );
 			}
 			// The clipboard selection is normalised to 0..SourceLen-1, so a later paste always
 			// reads from the start of the buffer.
