@@ -182,7 +182,13 @@ namespace AlleZa.Tests
                 Assert.True(MWert.bJulia);
                 Assert.Equal(ort, MWert.AktJulia);
                 Assert.Equal((int)(ort.X * 10000f), Hilfe.Ctl<TrackBar>(f, "trBJuliaX").Value);
-                // a second right click without moving switches Julia off again
+                // a right drag in Julia mode moves the constant with the mouse
+                Maus(d, "OnMouseDown", MouseButtons.Right, 600, 200);
+                Maus(d, "OnMouseMove", MouseButtons.Right, 680, 200);
+                Maus(d, "OnMouseUp", MouseButtons.Right, 680, 200);
+                Assert.True(MWert.bJulia);
+                Assert.Equal(ort.X + 80f / MWert.AktLeinwand.Width * MWert.JuliaKonstMax / MWert.JuliaMausFaktor, MWert.AktJulia.X, 5);
+                // a right click without moving switches Julia off again
                 Maus(d, "OnMouseDown", MouseButtons.Right, 600, 200);
                 Maus(d, "OnMouseUp", MouseButtons.Right, 600, 200);
                 Assert.False(MWert.bJulia);
