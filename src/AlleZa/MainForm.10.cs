@@ -135,7 +135,7 @@ DialogResult dr;
 		}	// Farbstufen
 		// ------------------------------------------ Texturen
 	if( ( Modus & 0x0004) != 0) {	// 4	Texturen
-		if( chkBKarteiSpeichernDateienTextur.Checked) {
+		if( chkBKarteiSpeichernDateienTextur.Checked || Modus == 4) {
 			// The texture file name carries BitmapNr, which selects the RKTextur entry, so each
 			// colour field is written to its own file.
 			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSTexturSuffix + BitmapNr.ToString() + MbSTexturErw;

@@ -462,7 +462,10 @@ namespace AlleZa
 					{
 						// Any occurrence of "True" after the label start checks the box; anything
 						// else clears it.
+						okAlteVersion = true;
 						chkBJulia.Checked = ss[14].IndexOf("True", i + 16) < 0 ? false : true;
+						okAlteVersion = false;
+						MWert.bJulia = chkBJulia.Checked;
 					}
 				}
 				if (l > 15)

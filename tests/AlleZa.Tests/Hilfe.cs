@@ -42,6 +42,8 @@ namespace AlleZa.Tests
 
         public void Dispose()
         {
+            foreach (Timer t in Offen) { t.Stop(); t.Dispose(); }
+            Offen.Clear();
             foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) f.Dispose();
             using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(Schluessel))
                 for (int i = 0; i < Namen.Length; i++)
@@ -96,23 +98,38 @@ namespace AlleZa.Tests
             t.Interval = 200;
             t.Tick += delegate
             {
+                if (Application.OpenForms.Count == 0) return;
                 Form d = Application.OpenForms[Application.OpenForms.Count - 1];
                 if (d is MainForm || d is DXForm || !d.Visible) return;
                 t.Stop();
+                Offen.Remove(t);
                 t.Dispose();
                 antwort(d);
             };
+            Offen.Add(t);
             t.Start();
         }
 
-        /// <summary>Types a file name into an open file dialog and confirms it.</summary>
+        /// <summary>Answers still waiting; Dispose drops them, so none answers another test's dialog.</summary>
+        static readonly System.Collections.Generic.List<Timer> Offen = new System.Collections.Generic.List<Timer>();
+
+        /// <summary>The file name the last answered file dialog proposed.</summary>
+        public static string Vorschlag;
+
+        /// <summary>
+        /// Types a file name into the next file dialog and confirms it; with null the proposed
+        /// name is confirmed as it stands, in the dialog's own folder.
+        /// </summary>
         public static void DateiWaehlen(string pfad)
         {
             Antworte(d =>
             {
                 foreach (Control c in Alle(d))
                     if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox))
-                        c.Text = pfad;
+                    {
+                        Vorschlag = c.Text;
+                        if (pfad != null) c.Text = pfad;
+                    }
                 ((Button)d.AcceptButton).PerformClick();
             });
         }
