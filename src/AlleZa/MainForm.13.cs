@@ -140,6 +140,7 @@ namespace AlleZa
 			dxForm = new DXForm(this);
 			BildformatEinsetzen(true);
 			LeinwandFormatUebernehmen(0);
+			okMbSChanged = false;
 			HauptFormText();
 		}
 
