@@ -90,9 +90,9 @@ namespace AlleZa.Tests
 
         /// <summary>
         /// Answers the next modal dialog (message box or file dialog) as a user would, from a timer
-        /// that runs inside the dialog's own message loop.
+        /// that runs inside the dialog's own message loop. Stop the returned timer when no dialog came.
         /// </summary>
-        public static void Antworte(Action<Form> antwort)
+        public static Timer Antworte(Action<Form> antwort)
         {
             Timer t = new Timer();
             t.Interval = 200;
@@ -108,6 +108,7 @@ namespace AlleZa.Tests
             };
             Offen.Add(t);
             t.Start();
+            return t;
         }
 
         /// <summary>Answers still waiting; Dispose drops them, so none answers another test's dialog.</summary>
