@@ -411,6 +411,7 @@ namespace AlleZa
 					i = ss[8].IndexOf(UeDaten[8]);
 					if (i >= 0)
 					{
+						MWert.Iterationen = Convert.ToInt32(ss[8].Substring(i + 16));
 						nUDOptionenIterationen.Value = Convert.ToDecimal(ss[8].Substring(i + 16));
 					}
 				}
@@ -419,6 +420,7 @@ namespace AlleZa
 					i = ss[9].IndexOf(UeDaten[9]);
 					if (i >= 0)
 					{
+						MWert.Kerngrenze = Convert.ToSingle(ss[9].Substring(i + 16));
 						nUDOptionenKerngrenze.Value = Convert.ToDecimal(ss[9].Substring(i + 16));
 					}
 				}

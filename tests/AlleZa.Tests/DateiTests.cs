@@ -74,6 +74,10 @@ namespace AlleZa.Tests
                 julia.Checked = false;
                 Hilfe.Klick(f, "SLScaleGroesser");
                 Hilfe.Klick(f, "SLOrtLinks");
+                NumericUpDown iterationen = Hilfe.Ctl<NumericUpDown>(f, "nUDOptionenIterationen");
+                iterationen.UpButton();
+                iterationen.UpButton();
+                int iter = MWert.Iterationen;
                 float x = MWert.AktZentrum.X, y = MWert.AktZentrum.Y, faktor = MWert.AktFaktor, mabroli = MWert.MabroliFaktor;
                 Hilfe.Ctl<CheckBox>(f, "chkBKarteiSpeichernDateienDaten").Checked = true;
                 Hilfe.DateiWaehlen(null);
@@ -85,12 +89,15 @@ namespace AlleZa.Tests
                 Hilfe.Klick(f, "SLScaleKleiner");
                 Hilfe.Klick(f, "SLScaleKleiner");
                 Hilfe.Klick(f, "SLOrtRechts");
+                iterationen.DownButton();
+                iterationen.DownButton();
                 Hilfe.DateiWaehlen(Path.Combine(ordner, stamm + "000_Koo.txt"));
                 Hilfe.Klick(f, "HMenuDateiLaden");
                 Assert.Equal(new object[] { 3m, 2, false, 2500, 0.25f, x, y, faktor, mabroli, x, faktor },
                     new object[] { formel.Value, MWert.Shader_FormelNr, julia.Checked, juliaX.Value, MWert.AktJulia.X,
                         MWert.AktZentrum.X, MWert.AktZentrum.Y, MWert.AktFaktor, MWert.MabroliFaktor,
                         MWert.Shader_Versatz.X, MWert.Shader_Faktor });
+                Assert.Equal(iter, MWert.Iterationen);
             }
         }
 
