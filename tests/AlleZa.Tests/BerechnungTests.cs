@@ -297,7 +297,8 @@ namespace AlleZa.Tests
             {
                 MainForm f = h.F;
                 NumericUpDown it = Hilfe.Ctl<NumericUpDown>(f, "nUDOptionenIterationen");
-                int iter = MWert.Iterationen;
+                // MWert is static: start from the control's value, as the program does
+                int iter = MWert.Iterationen = (int)it.Value;
                 it.UpButton();
                 Assert.Equal(iter * 2, MWert.Iterationen);
                 Assert.Equal(iter * 2, (int)it.Value);
