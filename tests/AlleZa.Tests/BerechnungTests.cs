@@ -195,6 +195,16 @@ namespace AlleZa.Tests
             }
         }
 
+        /// <summary>Drags a rubber band from (100,100) to (bis,bis), then right-clicks there.</summary>
+        static void RahmenUndRechtsklick(DXForm d, int bis)
+        {
+            Maus(d, "OnMouseDown", MouseButtons.Left, 100, 100);
+            Maus(d, "OnMouseMove", MouseButtons.Left, bis, bis);
+            Maus(d, "OnMouseUp", MouseButtons.Left, bis, bis);
+            Maus(d, "OnMouseDown", MouseButtons.Right, bis, bis);
+            Maus(d, "OnMouseUp", MouseButtons.Right, bis, bis);
+        }
+
         [Fact]
         public void RahmenAufziehenUndRechtsklickZoomt()
         {
@@ -206,12 +216,7 @@ namespace AlleZa.Tests
                 DXForm d = f.dxForm;
                 float faktor = MWert.AktFaktor;
                 int breite = d.ClientSize.Width;
-                Maus(d, "OnMouseDown", MouseButtons.Left, 100, 100);
-                Maus(d, "OnMouseMove", MouseButtons.Left, 200, 200);
-                Maus(d, "OnMouseMove", MouseButtons.Left, 300, 300);
-                Maus(d, "OnMouseUp", MouseButtons.Left, 300, 300);
-                Maus(d, "OnMouseDown", MouseButtons.Right, 200, 200);
-                Maus(d, "OnMouseUp", MouseButtons.Right, 200, 200);
+                RahmenUndRechtsklick(d, 300);
                 Assert.Equal(faktor * 200f / breite, MWert.AktFaktor, 5);
                 Assert.False(MWert.bJulia);
             }
@@ -227,11 +232,7 @@ namespace AlleZa.Tests
                 Hilfe.Klick(f, "SLBerechnen");
                 DXForm d = f.dxForm;
                 float faktor = MWert.AktFaktor;
-                Maus(d, "OnMouseDown", MouseButtons.Left, 100, 100);
-                Maus(d, "OnMouseMove", MouseButtons.Left, 105, 105);
-                Maus(d, "OnMouseUp", MouseButtons.Left, 105, 105);
-                Maus(d, "OnMouseDown", MouseButtons.Right, 105, 105);
-                Maus(d, "OnMouseUp", MouseButtons.Right, 105, 105);
+                RahmenUndRechtsklick(d, 105);
                 Assert.Equal(faktor, MWert.AktFaktor);
                 Assert.True(MWert.bJulia);
             }
