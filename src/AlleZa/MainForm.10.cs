@@ -552,6 +552,8 @@ private void FarbfeldWechseln( int FNr) {
 	SLFarben3.Checked		= (FNr == 3 ? true : false);
 	// Tells the renderer that the texture must be reloaded for the new colour field.
 	MWert.okTextureWechsel = true;
+	// The Farbe tab shows the chosen table (the number box's handler only runs when its number changes).
+	if( FNr>0) {	FarbAuswahlUebernehmen( FfBmp, FfBmpRK);	FarbfeldZeigen();	FarbeKopierenAuswahlNeu();	}
 } // ok.FarbfeldWechseln
 		// --------------------- Versionsdaten -----------------------
 		/// <summary>

@@ -488,7 +488,7 @@ namespace AlleZa
                 // The reference colour is reset for each pass, so the core ramp does not continue
                 // from the last edge colour.
                 c3 = Color.FromArgb(ciFF, ciFF, ciFF);
-                for (int i = cVon; i < cBis; i++)
+                for (int i = cVon; i <= cBis; i++)
                 {
                     x = i % ciFF;
                     yy = (int)(i / ciFF);
@@ -615,9 +615,9 @@ namespace AlleZa
             }
             else
             {
-                // A palette entry is chosen between FarbvorratVon and FarbvorratBis. A zero span
-                // is raised to 1 so the pick is exactly FarbvorratVon.
-                maxRand = MWert.FarbvorratBis - MWert.FarbvorratVon;
+                // A palette entry is chosen from FarbvorratVon to FarbvorratBis, both included. A
+                // zero span is raised to 1 so the pick is exactly FarbvorratVon.
+                maxRand = MWert.FarbvorratBis - MWert.FarbvorratVon + 1;
                 if (maxRand == 0)
                     maxRand = 1;
                 SpeicherIndex = MWert.FarbvorratVon + rnd.Next(maxRand);

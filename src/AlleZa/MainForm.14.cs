@@ -796,7 +796,7 @@ namespace AlleZa
 			int n;
             // ciFV is the bitmap's row width: each index becomes a column and a row. The 16 icon
             // colours repeat in order or are picked at random, and inverting reverses the order.
-            for (int n1 = MWert.FarbvorratVon; n1 < MWert.FarbvorratBis; n1++)
+            for (int n1 = MWert.FarbvorratVon; n1 <= MWert.FarbvorratBis; n1++)
 			{
 				x = n1 % ciFV;
 				y = n1 / ciFV;

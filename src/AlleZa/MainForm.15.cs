@@ -76,9 +76,9 @@ namespace AlleZa
         // <u>Farben mit C.# FarbDialog wählen</u> 
         private void FarbvorratMitDialogfarben()
         {
-            // Fills from Von up to but not including Bis. Index f sits at column f % ciFV, row f /
+            // Fills from Von up to and including Bis. Index f sits at column f % ciFV, row f /
             // ciFV of bmpFarbvorrat.
-            for (int f = MWert.FarbvorratVon; f < MWert.FarbvorratBis; f++)
+            for (int f = MWert.FarbvorratVon; f <= MWert.FarbvorratBis; f++)
             {
                 int d = f % ciFV;
                 int e = f / ciFV;
@@ -118,7 +118,7 @@ namespace AlleZa
             // light. The sort is redone on every call.
             Array.Sort(AknownColor, compare);
 
-            for (int f = MWert.FarbvorratVon; f < MWert.FarbvorratBis; f++)
+            for (int f = MWert.FarbvorratVon; f <= MWert.FarbvorratBis; f++)
             {
                 d = f % ciFV;
                 e = f / ciFV;

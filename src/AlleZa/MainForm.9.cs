@@ -653,7 +653,7 @@ namespace AlleZa
 					s += MbSDatenErw;
 					break;
 				case 7:
-					s += MbSTexturSuffix;
+					s += MbSTexturSuffix + FfBmp;	// as Speichern writes it: _Txt<n>.png
 					s += MbSTexturErw;
 					break;
 				case 8:

@@ -37,7 +37,7 @@ namespace AlleZa.Tests
             using (Hilfe h = new Hilfe())
             {
                 MainForm f = Start(h);
-                File.WriteAllText(Path.Combine(ordner, stamm + "000_Koo.txt"), "");
+                File.WriteAllText(Path.Combine(ordner, stamm + "000_Txt" + f.FfBmp + ".png"), "");
                 foreach (string n in new[] { "BildTIF", "BildJPG", "BildPNG", "FarbstufenTIF", "FarbstufenJPG",
                     "FarbstufenPNG", "Textur", "Daten", "Version" })
                     Hilfe.Ctl<CheckBox>(f, "chkBKarteiSpeichernDateien" + n).Checked = true;

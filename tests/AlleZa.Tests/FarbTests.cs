@@ -75,8 +75,16 @@ namespace AlleZa.Tests
             Assert.Equal(1, f.FfBmp);
             Assert.Equal(1, nr.Value);
             K("SLBerechnen");
+            Auswahl("Rand", 100, 200);
             K("SLFarben3");
             Assert.Equal(3, nr.Value);
+            // the Farbe tab shows table 3, and the switch drew one picture, one version
+            Assert.Equal(new object[] { 0m, 4095m, "Version  2/ 2" }, new object[] { N("nUDFarbeAuswahlRandVon").Value,
+                N("nUDFarbeAuswahlRandBis").Value, C<ToolStripItem>("SLVersionNummer").Text });
+            nr.Value = 1;
+            Assert.Equal(4095, ((FarbTab[])Hilfe.Wert(f, "RKTextur"))[3].RandAuswahlBis);
+            Assert.Equal(200m, N("nUDFarbeAuswahlRandBis").Value);
+            K("SLFarben3");
             K("HMenuFarbenFarben2");
             Assert.Equal(2, f.FfBmp);
             Assert.False(C<ToolStripButton>("SLFarben3").Checked);
@@ -343,6 +351,29 @@ namespace AlleZa.Tests
             int[] icon = Array.ConvertAll(f.Iconfarben, c => c.ToArgb());
             for (int i = 0; i < 64; i++) Assert.Contains(f.bmpFarbvorrat.GetPixel(i, 0).ToArgb(), icon);
             Assert.Equal(f.bmpFarbvorrat.GetPixel(1, 0), f.bmpFarbvorratX.GetPixel(24, 8));
+        }
+
+        [Fact]
+        public void AuswahlSchliesstBisEin()
+        {
+            C<CheckBox>("chkBFarbvorratFarbquellenZufaellig").Checked = false;
+            Ja("chkBFarbvorratFarbquellenInvers", true);
+            K("btnFarbvorratFarbquellenInit");
+            Ja("chkBFarbvorratFarbquellenInvers", false);
+            N("nUDFarbvorratAuswahlVon").Value = 16;
+            N("nUDFarbvorratAuswahlBis").Value = 31;
+            K("btnFarbvorratFarbquellenInit");
+            Assert.Equal(f.Iconfarben[15].ToArgb(), f.bmpFarbvorrat.GetPixel(31, 0).ToArgb());
+            // Zufall from the supply 9..10 fills Rand 0..4095 with its two colours, up to 4095
+            N("nUDFarbvorratAuswahlVon").Value = 9;
+            N("nUDFarbvorratAuswahlBis").Value = 10;
+            Farbe("tPFarbeAuswahl");
+            int letzte = P(0, 4095);
+            K("btnKarteiFarbeZufall");
+            Assert.NotEqual(letzte, P(0, 4095));
+            int zehn = 0;
+            for (int i = 0; i < 4096; i++) if (P(0, i) == f.bmpFarbvorrat.GetPixel(10, 0).ToArgb()) zehn++;
+            Assert.True(zehn > 0);
         }
 
         [Fact]
