@@ -622,7 +622,7 @@ public void ZeigeMausKoordinaten( int XPos, int YPos) {
 	// ----------------------------------------------- Mauskoordinaten anzeigen
 float	XKoord = MWert.AktZentrum.X + ((MWert.AktRechteck.X * XPos 
 							/ MWert.AktLeinwand.Width) - MWert.AktRechteck.X / 2);
-float	YKoord = MWert.AktZentrum.Y - ((MWert.AktRechteck.Y * YPos 
+float	YKoord = MWert.AktZentrum.Y + ((MWert.AktRechteck.Y * YPos 
 							/ MWert.AktLeinwand.Height) - MWert.AktRechteck.Y / 2);
 	StLMeldung.Text =  string.Format("X ={0,10:F6}, Y ={1,10:F6}", XKoord, YKoord);
 	MWert.AktMausPosition.X = XKoord;

@@ -732,6 +732,9 @@ namespace AlleZa
 	/// Aktuelle Julia Konstante übernehmen
 	/// </summary>
 	public void JuliaAktWerte() {
+	// As with the right drag, the constant is held within [-2, 2], the range of the trackbars.
+	MWert.AktJulia.X = Math.Max(-2f, Math.Min(2f, MWert.AktJulia.X));
+	MWert.AktJulia.Y = Math.Max(-2f, Math.Min(2f, MWert.AktJulia.Y));
 	MWert.Shader_JuliaKonstante = MWert.AktJulia;
 	bTrackBar = false;
 	trBJuliaX.Value = (int)(MWert.AktJulia.X * 10000f);

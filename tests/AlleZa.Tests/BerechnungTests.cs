@@ -192,6 +192,13 @@ namespace AlleZa.Tests
                 Maus(d, "OnMouseDown", MouseButtons.Right, 600, 200);
                 Maus(d, "OnMouseUp", MouseButtons.Right, 600, 200);
                 Assert.False(MWert.bJulia);
+                // at the left edge (X < -2) the constant stops at -2, the end of its trackbar
+                Hilfe.Klick(f, "HMenuBerechnenUrsprung");
+                Maus(d, "OnMouseMove", MouseButtons.None, 5, 200);
+                Maus(d, "OnMouseDown", MouseButtons.Right, 5, 200);
+                Maus(d, "OnMouseUp", MouseButtons.Right, 5, 200);
+                Assert.Equal(-2f, MWert.AktJulia.X);
+                Assert.Equal(-20000, Hilfe.Ctl<TrackBar>(f, "trBJuliaX").Value);
             }
         }
 
@@ -214,10 +221,16 @@ namespace AlleZa.Tests
                 MWert.bJulia = false;
                 Hilfe.Klick(f, "SLBerechnen");
                 DXForm d = f.dxForm;
+                Hilfe.Klick(f, "HMenuBerechnenUrsprung");
                 float faktor = MWert.AktFaktor;
                 int breite = d.ClientSize.Width;
+                Maus(d, "OnMouseMove", MouseButtons.None, 200, 200);
+                Microsoft.DirectX.Vector2 mitte = MWert.AktMausPosition;
                 RahmenUndRechtsklick(d, 300);
                 Assert.Equal(faktor * 200f / breite, MWert.AktFaktor, 5);
+                // the band's centre (200,200) becomes the centre, where the mouse showed it
+                Assert.InRange(MWert.AktZentrum.X - mitte.X, -0.02f, 0.02f);
+                Assert.InRange(MWert.AktZentrum.Y - mitte.Y, -0.02f, 0.02f);
                 Assert.False(MWert.bJulia);
             }
         }
