@@ -706,6 +706,7 @@ namespace AlleZa
 	JuliaStartwerte();
 	MWert.AktFaktor = MWert.UrFaktor;
 	MWert.Shader_Faktor = MWert.AktFaktor;
+	NeueMabroliWerte();
 	MWert.AktZentrum = MWert.UrZentrum;
 	MWert.Shader_Versatz = MWert.AktZentrum;
 	NeuZeichnen(FfBmp, false, true);

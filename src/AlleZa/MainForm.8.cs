@@ -358,6 +358,7 @@ namespace AlleZa
 			MWert.okTextureWechsel = true;
 			UpdateWorld (FfBmp, false);   // nur FraktalBerechnen
 			MerkeShaderBerechnungswerte (kModusFraktal1, FfBmp);   // nur bei FFraktal
+			ZeigeStatus ();
 
 		}    // Ende ZeigeAlteBildVersion
 
@@ -411,6 +412,7 @@ namespace AlleZa
 			RKTextur [FfBmp].FarbBitmap =
 				(Bitmap) BildVersion [N].Textur.Clone ();
 			MWert.okTextureWechsel = true;
+			NeueMabroliWerte ();   // width, height and zoom follow the restored factor
 			SetzeVariablenInControls ();   
 
                 okNeuzeichnen = true;

@@ -225,6 +225,7 @@ namespace AlleZa
 			MerkeShaderBerechnungswerte(0, FfBmp);
 			UpdateWorld(FfBmp, false);
 			MerkeShaderBerechnungswerte(1, FfBmp);
+			ZeigeStatus();
 			Activate();
 			return ok;
 		}

@@ -150,8 +150,10 @@ namespace AlleZa.Tests
                 Hilfe.Ctl<TrackBar>(f, "trBJuliaY").Value = -2000;
                 Assert.Equal(0.3f, MWert.AktJulia.X, 4);
                 Assert.Equal(-0.2f, MWert.AktJulia.Y, 4);
+                Hilfe.Klick(f, "SLScaleGroesser");
                 Hilfe.Klick(f, "btnJuliaStartwerte");
                 Assert.Equal(MWert.UrJulia, MWert.AktJulia);
+                Assert.Equal(MWert.UrRechteck.X, MWert.AktRechteck.X);
                 Assert.Equal((int)(MWert.UrJulia.X * 10000f), Hilfe.Ctl<TrackBar>(f, "trBJuliaX").Value);
                 MWert.AktFaktor = 1f;
                 f.chkBJulia.Checked = false;
@@ -346,6 +348,9 @@ namespace AlleZa.Tests
                 Assert.Equal(teile[0].Trim(), teile[1].Trim());
                 Hilfe.Klick(f, "SLVersionZurueck");
                 Assert.Equal(erster / 2f, MWert.AktFaktor, 5);
+                Assert.Equal(MWert.UrRechteck.X * MWert.AktFaktor / MWert.UrFaktor, MWert.AktRechteck.X, 5);
+                Assert.Equal(string.Format("Faktor: {0,12:F6}", (double)(1 / MWert.AktFaktor * MWert.UrFaktor)),
+                    Hilfe.Ctl<ToolStripItem>(f, "StLFaktor").Text);
                 Assert.Equal(string.Format("Version {0,2}/{1,2}", n - 1, n), Version(f));
                 Hilfe.Klick(f, "SLVersionVor");
                 Assert.Equal(erster / 4f, MWert.AktFaktor, 5);
