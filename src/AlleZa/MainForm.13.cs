@@ -111,6 +111,7 @@ namespace AlleZa
 			NeuerFarbverlauf(0);
 			FarbAuswahlUebernehmen(FfBmp, FfBmpRK);
 			Bildschirmformate(1);
+			JuliaStartwerte();
 			// ------------------------------------------ gespeicherte Einstellungen
 			RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"Software\" + strProgrammName);
 			if (rk.GetValue(strLocationX) != null) {

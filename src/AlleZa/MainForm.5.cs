@@ -371,7 +371,7 @@ namespace AlleZa {
             this.nUDOptionenKernfarben.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.toolTipM.SetToolTip(this.nUDOptionenKernfarben, "Maximale Farbzahl im Kernbereich.\r\nFarbnummer = Betrag / Kerngrenze * Kernfarben");
             this.nUDOptionenKernfarben.Value = new decimal(new int[] {
-            512,
+            64,
             0,
             0,
             0});
