@@ -434,6 +434,9 @@ namespace AlleZa
 			trBJuliaY.Value = (int) (MWert.AktJulia.Y * 10000f);
 			nUDFormelExponent.Value = (decimal) (float) MWert.Exponent;
 			nUDFormel.Value = MWert.FormelNr + 1;
+			// "direkt" is off while the angle is set, so setting it computes nothing; the user's
+			// setting comes back at the end.
+			bool direkt = chkBOptionenDrehungRechneDirekt.Checked;
 			chkBOptionenDrehungRechneDirekt.Checked = false;
 			nUDOptionenDrehungAlphaZ.Value = (decimal) (MWert.AlphaZ /
 						Math.PI*180.0 + 0.001f);      //Winkelanzeige in ...
@@ -463,6 +466,7 @@ namespace AlleZa
 			// müssen Variablen nach Feldern gesetzt werden !
 
 			ZeigeKoordinatenWerte ();
+			chkBOptionenDrehungRechneDirekt.Checked = direkt;
 
 			okAlteVersion = false;
 

@@ -200,8 +200,9 @@ namespace AlleZa
 				}
 				catch
 				{
-					// After a failed read, ok is still true, so the step below still applies
-					// whatever reached ShaderWerteVersion[0] before the error.
+					// A failed read adds no version: what reached ShaderWerteVersion[0] before the
+					// error is overwritten below with the current values.
+					ok = false;
 					MessageBox.Show("Fehler!\r\nVersionsdaten konnten\r\nnicht geladen werden!", "Versionsdaten laden", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}

@@ -130,6 +130,16 @@ namespace AlleZa.Tests
                     new object[] { formel.Value, MWert.Shader_FormelNr, julia.Checked, juliaY.Value, MWert.AktJulia.Y,
                         MWert.AktZentrum.X, MWert.AktZentrum.Y, MWert.AktFaktor, MWert.Shader_Versatz.Y, MWert.Shader_Faktor });
                 Assert.True(f.dxForm.Visible);
+                Assert.True(Hilfe.Ctl<CheckBox>(f, "chkBOptionenDrehungRechneDirekt").Checked);
+                // a file that cannot be read changes nothing and adds no version
+                string version = Hilfe.Ctl<ToolStripItem>(f, "SLVersionNummer").Text, meldung = null;
+                string kaputt = Path.Combine(ordner, "kaputt_VerD.msv");
+                File.WriteAllText(kaputt, "kein Versionsinhalt");
+                Hilfe.DateiWaehlen(kaputt, m => { meldung = m.Text; m.DialogResult = DialogResult.OK; });
+                Hilfe.Klick(f, "HMenuVersionsdatenLaden");
+                Assert.Equal("Versionsdaten laden", meldung);
+                Assert.Equal(version, Hilfe.Ctl<ToolStripItem>(f, "SLVersionNummer").Text);
+                Assert.Equal(faktor, MWert.AktFaktor);
             }
         }
 

@@ -119,9 +119,10 @@ namespace AlleZa.Tests
 
         /// <summary>
         /// Types a file name into the next file dialog and confirms it; with null the proposed
-        /// name is confirmed as it stands, in the dialog's own folder.
+        /// name is confirmed as it stands, in the dialog's own folder. "danach" answers the
+        /// dialog that follows.
         /// </summary>
-        public static void DateiWaehlen(string pfad)
+        public static void DateiWaehlen(string pfad, Action<Form> danach = null)
         {
             Antworte(d =>
             {
@@ -132,6 +133,7 @@ namespace AlleZa.Tests
                         if (pfad != null) c.Text = pfad;
                     }
                 ((Button)d.AcceptButton).PerformClick();
+                if (danach != null) Antworte(danach);
             });
         }
 
