@@ -508,6 +508,7 @@ namespace AlleZa
 			nUDOptionenDrehungAlphaZ.Value = trBOptionenDrehungAlphaZ.Value;
 
 			MWert.AlphaZ= Geometry.DegreeToRadian(trBOptionenDrehungAlphaZ.Value);
+			if (chkBOptionenDrehungRechneDirekt.Checked) FormelBerechne();
 		okInterrupt = true;
 	} // --- trBOptionenDrehungAlphaZ_ValueChanged ---
 

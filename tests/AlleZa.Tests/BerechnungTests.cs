@@ -295,6 +295,7 @@ namespace AlleZa.Tests
                 Hilfe.Ctl<TrackBar>(f, "trBOptionenDrehungAlphaZ").Value = 90;
                 Assert.Equal(90m, zahl.Value);
                 Assert.Equal((float)Math.PI / 2f, MWert.AlphaZ, 5);
+                Assert.Equal((float)Math.PI / 2f, MWert.Shader_AlphaZ, 5);
                 zahl.Value = -30;
                 Assert.Equal(-30, Hilfe.Ctl<TrackBar>(f, "trBOptionenDrehungAlphaZ").Value);
                 Hilfe.Klick(f, "btnOptionenDrehungGradM135");
