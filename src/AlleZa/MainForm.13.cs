@@ -216,8 +216,12 @@ namespace AlleZa
 				default:
 					return;
 			}
-			if (m == null) return;
-			if (m.Enabled && m.OwnerItem.Enabled) m.PerformClick();
+			// Arrows in a text box or spinner move its caret or step its value.
+			if (e.KeyCode >= Keys.Left && e.KeyCode <= Keys.Down
+				&& (ActiveControl is TextBoxBase || ActiveControl is UpDownBase)) return;
+			// A key whose menu item does not run is left to the focused control.
+			if (m == null || !m.Enabled || !m.OwnerItem.Enabled) return;
+			m.PerformClick();
 			e.Handled = true;
 			e.SuppressKeyPress = true;
 		}

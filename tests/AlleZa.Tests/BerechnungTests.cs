@@ -286,6 +286,29 @@ namespace AlleZa.Tests
         }
 
         [Fact]
+        public void PfeiltastenGehoerenDemFeldMitFokus()
+        {
+            using (Hilfe h = new Hilfe())
+            {
+                MainForm f = h.F;
+                // canvas hidden: the menu item does not run, the key stays with the focused control
+                KeyEventArgs e = new KeyEventArgs(Keys.Left);
+                Hilfe.Rufe(f, "OnKeyDown", e);
+                Assert.False(e.Handled);
+                Taste(f, Keys.F2);
+                float y = MWert.AktZentrum.Y;
+                f.ActiveControl = Hilfe.Ctl<NumericUpDown>(f, "nUDFormel");
+                e = new KeyEventArgs(Keys.Up);
+                Hilfe.Rufe(f, "OnKeyDown", e);
+                Assert.False(e.Handled);
+                Assert.Equal(y, MWert.AktZentrum.Y);
+                f.ActiveControl = f.chkBJulia;
+                Taste(f, Keys.Up);
+                Assert.NotEqual(y, MWert.AktZentrum.Y);
+            }
+        }
+
+        [Fact]
         public void DrehungUeberReglerZahlUndFestwinkel()
         {
             using (Hilfe h = new Hilfe())
