@@ -840,6 +840,7 @@ namespace AlleZa
 			MWert.PixelShaderText2 = MWert.PixelShaderFormel[MWert.FormelNr];
 			lblOptionenFormelText.Text = MWert.FormelText[MWert.FormelNr];
 			txtBFormeltext.Text = MWert.PixelShaderText2;
+			MWert.okAssembleFormel = true;
 			if (bdxForm) {// D3D
 			NeuZeichnen(FfBmp, false, true);
 			}

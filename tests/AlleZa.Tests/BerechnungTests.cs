@@ -133,6 +133,7 @@ namespace AlleZa.Tests
                 Hilfe.Klick(f, "btnFormelBearbeiten");
                 Hilfe.Klick(f, "btnFormelBearbeiten");
                 Assert.Equal(MWert.PixelShaderUrFormel[MWert.FormelNr], MWert.PixelShaderFormel[MWert.FormelNr]);
+                Assert.DoesNotContain("// geaendert", MWert.PixelShaderText);
             }
         }
 
