@@ -243,10 +243,9 @@ DialogResult dr = DialogResult.No;
 			, MessageBoxDefaultButton.Button1);
 		if( dr == DialogResult.Yes) {
 			// Mode 15 sets bits 1, 2, 4 and 8 (image, colour levels, texture, data), and because
-			// 15 is below 16 it also writes the "B" version file. okMbSChanged is cleared even
-			// when the save failed; the return value is the dialog answer, not the save result.
-			SpeichernUnter( 15, FfBmp);
-			okMbSChanged = false;		}		}
+			// 15 is below 16 it also writes the "B" version file. A save that did not happen
+			// counts as Cancel, and the picture stays marked as changed.
+			if( !SpeichernUnter( 15, FfBmp))	dr = DialogResult.Cancel;		}		}
 	return dr;
 	}
 

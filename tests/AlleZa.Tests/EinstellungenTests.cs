@@ -139,6 +139,11 @@ namespace AlleZa.Tests
                 Assert.Equal("Neue Mabrolie", frage);
                 Assert.True(f.Visible && !f.IsDisposed);
                 Assert.NotNull(Hilfe.Wert(Hilfe.Wert(Hilfe.Wert(f, "render"), "device"), "backBuffer"));
+                // Yes, then Cancel in the file dialog: nothing saved, so the program stays open
+                Hilfe.Antworte(d => { Hilfe.Antworte(s => { Hilfe.Antworte(m => m.DialogResult = DialogResult.OK);
+                    ((Button)s.CancelButton).PerformClick(); }); d.DialogResult = DialogResult.Yes; });
+                Hilfe.Klick(f, "HMenuDateiBeenden");
+                Assert.True(f.Visible && !f.IsDisposed && f.okMbSChanged);
                 Hilfe.Antworte(d => d.DialogResult = DialogResult.No);
                 Hilfe.Klick(f, "HMenuDateiBeenden");
                 Assert.True(f.IsDisposed || !f.Visible);
