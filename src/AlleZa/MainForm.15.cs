@@ -21,7 +21,7 @@ namespace AlleZa
         /// <summary>
         /// Holds render and shader settings; the braces name the shader constant register each
         /// value goes to. TexturTabW and Textur are references, so copying the struct shares the
-        /// same array and bitmap.
+        /// same array and bitmap; MerkeShaderBerechnungswerte gives each slot copies of its own.
         /// </summary>
         public struct ShaderWerte
         {

@@ -266,9 +266,8 @@ namespace AlleZa
 			ShaderWerteVersion [Modus].Textur = 
 				(Bitmap) RKTextur [FBmp].FarbBitmap.Clone ();
                FTabWerteMerken (FBmp);
-               // This stores a reference to the shared FTabWFfBmp array, not a copy, so a later
-               // call to FTabWerteMerken changes values already saved here.
-               ShaderWerteVersion [Modus].TexturTabW = FTabWFfBmp;
+               // A copy as well, so a later FTabWerteMerken leaves the values saved here alone.
+               ShaderWerteVersion [Modus].TexturTabW = (int[,]) FTabWFfBmp.Clone ();
 		}     // Ende MerkeShaderBerechnungswerte
 
 		private void FTabWerteMerken (int Nr)
@@ -412,6 +411,7 @@ namespace AlleZa
 			RKTextur [FfBmp].FarbBitmap =
 				(Bitmap) BildVersion [N].Textur.Clone ();
 			MWert.okTextureWechsel = true;
+			FTabWFfBmp = (int[,]) BildVersion [N].TexturTabW.Clone ();   // its own table values
 			NeueMabroliWerte ();   // width, height and zoom follow the restored factor
 			SetzeVariablenInControls ();   
 
@@ -459,8 +459,8 @@ namespace AlleZa
 			chkBKernfarbeInvertiert.Checked = MWert.KernfarbeInv;
 
 			nUDKarteiFarbeNummer.Value = (decimal) FfBmp;
-			FarbfeldWechseln (FfBmp);                        // Setzt Farbnummer 
 			FTabWerteSetzen (FfBmp);   // Tabellenwerte setzen
+			FarbfeldWechseln (FfBmp);                        // Setzt Farbnummer 
 
 			// wenn BildMerkenOne/Two aus chkBJulia-Click gesetzt werden 
 			// müssen Variablen nach Feldern gesetzt werden !

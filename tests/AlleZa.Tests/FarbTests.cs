@@ -84,6 +84,7 @@ namespace AlleZa.Tests
             nr.Value = 1;
             Assert.Equal(4095, ((FarbTab[])Hilfe.Wert(f, "RKTextur"))[3].RandAuswahlBis);
             Assert.Equal(200m, N("nUDFarbeAuswahlRandBis").Value);
+            Auswahl("Rand", 100, 300);
             K("SLFarben3");
             K("HMenuFarbenFarben2");
             Assert.Equal(2, f.FfBmp);
@@ -91,6 +92,10 @@ namespace AlleZa.Tests
             K("HMenuFarbenFarbstufen");
             Assert.Equal(0, f.FfBmp);
             Assert.True(C<ToolStripButton>("SLFarbStufen").Checked);
+            // two version steps back: table 1 as drawn with Rand 100..200, not as changed since
+            K("SLVersionZurueck");
+            K("SLVersionZurueck");
+            Assert.Equal(new object[] { 1, 200, 200m }, new object[] { f.FfBmp, Tab().RandAuswahlBis, N("nUDFarbeAuswahlRandBis").Value });
         }
 
         [Fact]
