@@ -310,12 +310,12 @@ namespace AlleZa {
 
                 float2 SinK (float2 a)
                 {    
-    	            return float2(0.5f * sin(a.x)* cosh(a.y), 0.5f * cos (a.x) * sinh(a.y));
+    	            return float2(sin(a.x)* cosh(a.y), cos (a.x) * sinh(a.y));
                 }
 
                 float2 CosK (float2 a)
                 {    
-    	            return float2 (0.5f * cos(a.x) * cosh(a.y), -0.5f * sin(a.x) * sinh(a.y));
+    	            return float2 (cos(a.x) * cosh(a.y), -sin(a.x) * sinh(a.y));
                 }
 
                 float2 TanK (float2 a)
