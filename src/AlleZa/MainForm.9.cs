@@ -257,17 +257,14 @@ namespace AlleZa
 					sr.Close();
 					MbSPfad = Path.GetDirectoryName(f.FileName);
 					MbSDateiname = Path.GetFileName(f.FileName);
-					ok = true;
+					ok = DatenAusUebergabetext(clip);
 				}
 				catch
 				{
+					// A value the controls cannot take ends the load here; drawing goes on.
+					okNeuzeichnen = true;
 					MessageBox.Show("Fehler!\r\nKoordinaten konnten\r\nnicht geladen werden!", "Koordinaten laden", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					ok = false;
-				}
-
-				if (ok)
-				{
-					ok = DatenAusUebergabetext(clip);
 				}
 			}
 			else

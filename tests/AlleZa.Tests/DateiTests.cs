@@ -201,6 +201,14 @@ namespace AlleZa.Tests
                 Hilfe.DateiWaehlen(datei);
                 Hilfe.Klick(f, "HMenuDateiLaden");
                 Assert.Equal(new object[] { nr, x }, new object[] { formel.Value, MWert.AktZentrum.X });
+                // a value the program cannot take is refused with a message, and drawing goes on
+                File.WriteAllText(datei, "[AlleZa] Daten\n\n\n\n\n\n\nFormel-Nr.:     99\n");
+                string meldung = null;
+                Hilfe.DateiWaehlen(datei, m => { meldung = m.Text; m.DialogResult = DialogResult.OK; });
+                Hilfe.Klick(f, "HMenuDateiLaden");
+                Assert.Equal("Koordinaten laden", meldung);
+                Hilfe.Klick(f, "SLScaleGroesser");
+                Assert.Equal(MWert.AktFaktor, MWert.Shader_Faktor);
             }
         }
 
