@@ -153,9 +153,7 @@ DialogResult dr;
 				// counts as a save error.
 				DatenInUebergabeText();
 				if( File.Exists( DName)) File.Delete( DName);
-				StreamWriter writer = new StreamWriter( DName);
-				writer.Write( UeText);
-				writer.Close();	}
+				using( StreamWriter writer = new StreamWriter( DName))	writer.Write( UeText);	}
 			catch
 			{				rok = false;	}	}	}	// Daten
 		// ------------------------------------------ VersionsDaten
@@ -166,9 +164,10 @@ DialogResult dr;
 			DName = MbSPfad + Path.DirectorySeparatorChar + DName2 + MbSVersionSuffix + "B" + MbSVersionErw;
 			if( !chkBKarteiSpeichernDateienVersion.Checked)	okB = false;	}
 		if( okB) {
+		FileStream	fs = null;
 			try{
 				if(  File.Exists( DName)) File.Delete( DName);
-				FileStream fs = new FileStream( DName, FileMode.Create);
+				fs = new FileStream( DName, FileMode.Create);
 				BinaryFormatter bf = new BinaryFormatter();
 				// The version file is a plain sequence of BinaryFormatter records with no header
 				// or field count. VersionsdatenLaden must read the same fields in exactly this
@@ -203,7 +202,7 @@ DialogResult dr;
 				bf.Serialize( fs, ShaderWerteVersion[0].ZTerm);
 				fs.Close();	}
 			catch
-			{				rok = false;	}	}	}
+			{				rok = false;	if( fs != null)	fs.Close();	}	}	}
 
 		// ------------------------------------------ Mabrolie gespeichert, Vorbereitungen
 	if( rok) {

@@ -149,9 +149,10 @@ namespace AlleZa
 			f.Filter = MbSVersionFilter;
 			if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
+				FileStream fs = null;
 				try
 				{
-					FileStream fs = new FileStream(f.FileName, FileMode.Open);
+					fs = new FileStream(f.FileName, FileMode.Open);
 					BinaryFormatter bf = new BinaryFormatter();
 					bf.Binder = new VersionsdatenBinder();
 					// Each Deserialize call reads the next object in the stream, so this sequence
@@ -203,6 +204,7 @@ namespace AlleZa
 					// A failed read adds no version: what reached ShaderWerteVersion[0] before the
 					// error is overwritten below with the current values.
 					ok = false;
+					if (fs != null) fs.Close();
 					MessageBox.Show("Fehler!\r\nVersionsdaten konnten\r\nnicht geladen werden!", "Versionsdaten laden", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
@@ -300,6 +302,10 @@ namespace AlleZa
 					if (tFile.Width==ciFF && tFile.Height==ciFF)
 					{
 						RKTextur[TexturNr].FarbBitmap = tFile;
+					}
+					else
+					{
+						tFile.Dispose();
 					}
 					MbSPfad = Path.GetDirectoryName(f.FileName);
 					MbSDateiname = Path.GetFileName(f.FileName);
