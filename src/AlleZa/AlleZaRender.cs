@@ -15,6 +15,7 @@ namespace AlleZa
 
         public Effect effect;
         public EffectHandle[] effectHandles;
+        public Texture textur;
 
         static AlleZaRender()
         {
@@ -130,6 +131,8 @@ namespace AlleZa
                 MWert.PixelShaderText2 = MWert.PixelShaderFormel[MWert.FormelNr]; //Neuaufbau der 2. von 3 Shadereingabepartien
                 MWert.PixelShaderText = MWert.PixelShaderText1 + MWert.PixelShaderText2 + MWert.PixelShaderText3; //Endzusammensetzung
                 
+                // The effect it replaces is released first.
+                if (effect != null) effect.Dispose();
                 effect = Effect.FromString(device, MWert.PixelShaderText, null, ShaderFlags.None, null, out error);
                 if (effect == null)
                 {

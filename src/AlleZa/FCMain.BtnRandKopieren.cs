@@ -595,6 +595,7 @@ namespace AlleZa
 				bmpPen.Color = FBitmap;
 				e.Graphics.DrawLine( bmpPen , punktOben , punktUnten );
 			}
+			bmpPen.Dispose();
 
 		}
 

@@ -638,6 +638,9 @@ namespace AlleZa
 			MWert.AktFullScreen = chkBKarteiFormatVollbildmodus.Checked;
 			// The bitmaps are rebuilt at the new client size, because the tile copy in the
 			// multi-format render expects bmpBild to match the canvas.
+			// The ones they replace are released.
+			if (bmpFarbstufen != null) bmpFarbstufen.Dispose();
+			if (bmpBild != null) bmpBild.Dispose();
 			bmpFarbstufen = new Bitmap(dxForm.ClientSize.Width, dxForm.ClientSize.Height, PixelFormat.Format24bppRgb);
 			bmpBild = new Bitmap(dxForm.ClientSize.Width, dxForm.ClientSize.Height, PixelFormat.Format24bppRgb);
 			okGPUInformation = oSettings.Zeigen;
@@ -674,6 +677,7 @@ namespace AlleZa
 			int m = 0;
 			int faktor = (int)nuDKarteiFormatMultiFormatFaktor.Value;
 			int anzahl = faktor * faktor;
+			if (bmpMultiFormat != null) bmpMultiFormat.Dispose();	// the joined picture of the last click
 			bmpMultiFormat = new Bitmap(faktor * i, faktor * j, PixelFormat.Format24bppRgb);
 			okMultiformat = true;
 			chkBKarteiFormatMultiFormatAktiv.Checked = true;

@@ -201,6 +201,7 @@ namespace AlleZa
 
             pRand.Dispose();
             pKern.Dispose();
+            pKernSW.Dispose();
         }
 
         // <u>Farbvorräte mit Farben füllen</u>

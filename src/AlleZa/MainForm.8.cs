@@ -71,7 +71,7 @@ namespace AlleZa
 
       render.effect.SetValue
 	     ( render.effectHandles [(int) EffectHa.EffTex01],
-	      Texture.FromBitmap (render.device,
+	      render.textur = Texture.FromBitmap (render.device,
 		  RKTextur [1].FarbBitmap,  Usage.None, Pool.Managed)); 
 
 			return true;
@@ -99,9 +99,11 @@ namespace AlleZa
 			// The texture is uploaded only when flagged, or always for the step image (FBmp 0).
 			if (MWert.okTextureWechsel  ||  FBmp==0)
 			 {
+			  // The texture it replaces is released; the effect holds the new one.
+			  if (render.textur != null) render.textur.Dispose ();
        render.effect.SetValue
 	      (render.effectHandles [(int) EffectHa.EffTex01],
-	        Texture.FromBitmap (render.device,
+	        render.textur = Texture.FromBitmap (render.device,
 		     RKTextur [FBmp].FarbBitmap, Usage.None, Pool.Managed)); 
 			  MWert.okTextureWechsel = false;
       }
@@ -752,15 +754,21 @@ namespace AlleZa
                       GraphicsStream gS = null;
                      try { gS = SurfaceLoader.SaveToStream
                           (ImageFileFormat.Png, Surf);
+			 // The picture is copied, so it does not need the stream closed below, and the
+			 // bitmap it replaces is released.
+			 System.Drawing.Image gB = System.Drawing.Image.FromStream (gS);
+			 Bitmap alt = Farbfeld < 1 ? bmpFarbstufen : bmpBild;
 			 // Farbfeld below 1 goes to the step image, any other value to the fractal image.
 			 if (Farbfeld < 1)
-			 {bmpFarbstufen = (Bitmap) System.Drawing.Image.FromStream (gS);}
+			 {bmpFarbstufen = new Bitmap (gB);}
 			 else
-			 {bmpBild = (Bitmap) System.Drawing.Image.FromStream (gS); }
+			 {bmpBild = new Bitmap (gB); }
+			 gB.Dispose ();
+			 alt.Dispose ();
 			 bFraktalOK = true;
             } catch { bFraktalOK = false; }
 			
-			gS.Dispose ();
+			if (gS != null) gS.Dispose ();
 			Surf.Dispose ();
 
 		} // Ende Fraktal uebernehmen

@@ -178,12 +178,15 @@ namespace Microsoft.DirectX.Direct3D
         }
     }
 
-    public class Texture
+    /// <summary>A texture that holds nothing, so Dispose has nothing to release.</summary>
+    public class Texture : IDisposable
     {
         public static Texture FromBitmap(Device device, Bitmap bild, Usage usage, Pool pool)
         {
             return new Texture();
         }
+
+        public void Dispose() { }
     }
 
     public class EffectHandle
@@ -193,7 +196,7 @@ namespace Microsoft.DirectX.Direct3D
     }
 
     /// <summary>An effect that compiles nothing and draws nothing.</summary>
-    public class Effect
+    public class Effect : IDisposable
     {
         public EffectHandle Technique;
 
@@ -218,6 +221,7 @@ namespace Microsoft.DirectX.Direct3D
         public void BeginPass(int pass) { }
         public void EndPass() { }
         public void End() { }
+        public void Dispose() { }
     }
 
     public static class CustomVertex
