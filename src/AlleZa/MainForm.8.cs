@@ -319,16 +319,16 @@ namespace AlleZa
 					BildVersionAkt = BildVersionLetzte;
 					break;
 				}
-				case 1 : // nächst ältere Version
+				case 1 : // nächst jüngere Version (">")
 				{
-					// A higher index counts as older here, because the wrap through 0 follows the
-					// counting in ZeigeVersionsNummer.
+					// Versions are stored upward, so a higher index is younger; past the last filled
+					// slot the ring goes on at 0, as the counting in ZeigeVersionsNummer does.
 					BildVersionAkt += 1;
 					if (BildVersionAkt >= BildVersionenZahl)
 					{BildVersionAkt = 0;}
      				break;
 				}
-				case 2 : // nächst jüngere Version
+				case 2 : // nächst ältere Version ("<")
 				{
 					BildVersionAkt -= 1;
 					if (BildVersionAkt <0)
