@@ -39,7 +39,8 @@ namespace MDX
 		} // End of Equals
 		public override int GetHashCode()
 		{
-			return base.GetHashCode ();
+			// Built from the same three values as Equals, so equal modes give equal codes.
+			return m_oMode.Width ^ (m_oMode.Height << 16) ^ (m_oMode.RefreshRate << 8);
 		} // End of GetHashCode
 	} // End of DisplayModeWrapper
 	public class AdapterSettings
